@@ -34,9 +34,5 @@ namespace vellatro.SW_224
             // empty strings leave the other load slots unused.
             OtherLoader.OtherLoader.RegisterDirectLoad(BasePath, "vellatro.SW_224", "", "", "sw224", "");
         }
-
-        public SW_224Plugin()
-        {
-        }
     }
 }
